@@ -1,4 +1,4 @@
-// Stands in for the game and Futile: spider graphics, room camera and sprites.
+// Stands in for the game and Futile.
 using System.Linq;
 
 public class FSprite

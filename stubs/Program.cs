@@ -1,4 +1,4 @@
-// Stands in for the game with BepInEx: loads the plugin, enables it and draws spiders through its hooks.
+// Stands in for the game with BepInEx.
 using System;
 using System.Linq;
 using System.Reflection;
