@@ -39,9 +39,11 @@ namespace TestMod
             }
             catch (Exception e)
             {
-                // On any error the original runs again and the exception is printed to the
-                // console.
-                orig(self, sLeaser, rCam);
+                // If the original set no sprites, it runs again; the exception is printed.
+                if (sLeaser.sprites == null)
+                {
+                    orig(self, sLeaser, rCam);
+                }
                 print((System.Object)e);
             }
         }
@@ -59,7 +61,10 @@ namespace TestMod
             }
             catch (Exception e)
             {
-                orig(self, sLeaser, rCam);
+                if (sLeaser.sprites == null)
+                {
+                    orig(self, sLeaser, rCam);
+                }
                 print((System.Object)e);
             }
         }
