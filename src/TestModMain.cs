@@ -39,7 +39,6 @@ namespace TestMod
             }
             catch (Exception e)
             {
-                // If the original set no sprites, it runs again; the exception is printed.
                 if (sLeaser.sprites == null)
                 {
                     orig(self, sLeaser, rCam);
