@@ -43,7 +43,7 @@ namespace TestMod
                 {
                     orig(self, sLeaser, rCam);
                 }
-                print((System.Object)e);
+                print(e);
             }
         }
 
@@ -64,7 +64,7 @@ namespace TestMod
                 {
                     orig(self, sLeaser, rCam);
                 }
-                print((System.Object)e);
+                print(e);
             }
         }
     }
